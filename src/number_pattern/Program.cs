@@ -3,8 +3,7 @@ using System;
 namespace number_pattern {
     class Program {
         public static void pattern(int len) {
-            int i = 0;
-            for (; i < len; i++) {
+            for (int i = 0; i < len; i++) {
                 int j = len - 1 - i;
                 // Printing x + 1 gives 1-based columns; for len 5, row 0 prints 1 and 5, and
                 // middle row 2 prints only 3.
